@@ -1,0 +1,3 @@
+namespace SOLVOFEN.CDI.Common.Common.Enum
+{
+}

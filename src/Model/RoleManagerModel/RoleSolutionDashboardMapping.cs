@@ -1,0 +1,11 @@
+namespace SOLVOFEN.CDI.Common.Model.RoleManagerModel
+{
+    public class RoleSolutionDashboardMapping
+    {
+        public int? SolutionPrivilegeID { get; set; }
+
+        public int? PageId { get; set; }
+
+        public int? RoleId { get; set; }
+    }
+}
