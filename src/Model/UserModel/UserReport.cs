@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using UserActivityLog = SOLVOFEN.CDI.Common.Entities.Common.Useractivitylog;
 
 namespace SOLVOFEN.CDI.Common.Model.UserModel
 {
