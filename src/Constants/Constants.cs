@@ -24,7 +24,7 @@ namespace SOLVOFEN.CDI.Common.Constants
         public static readonly int ViewAllDashboard = 95;
         public static readonly int ViewAdmin = 96;
         public static readonly int ManageSolutionMenu = 97;
-        public static readonly int ManageSolutionPrivileges = 0; 
+        public static readonly int ManageSolutionPrivileges = 98; 
         public static readonly int ManageClientSolution = 99;
         public static readonly int NegativeDomainAdmin = 100;
         public static readonly int ManageSignupAttemptAdmin = 101;

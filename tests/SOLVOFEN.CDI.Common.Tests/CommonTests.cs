@@ -1,5 +1,7 @@
 using System.Net;
 using SOLVOFEN.CDI.Common.Common;
+using SOLVOFEN.CDI.Common.CustomModel.AuthModel;
+using Privileges = SOLVOFEN.CDI.Common.Constants.Constants;
 using SOLVOFEN.CDI.Common.Model.UserModel;
 
 namespace SOLVOFEN.CDI.Common.Tests
@@ -118,6 +120,19 @@ namespace SOLVOFEN.CDI.Common.Tests
 
             Assert.Equal(64, token.Length);
             Assert.All(token, c => Assert.Contains(c, pool));
+        }
+    }
+
+    public class ConstantsTests
+    {
+        [Fact]
+        public void ManageSolutionPrivilegesMatchesItsPrivilegeOnly()
+        {
+            var held = new[] { new PrivilegeResponse { PrivilegeId = 98 } };
+            var unset = new[] { new PrivilegeResponse() };
+
+            Assert.Contains(held, p => p.PrivilegeId == Privileges.ManageSolutionPrivileges);
+            Assert.DoesNotContain(unset, p => p.PrivilegeId == Privileges.ManageSolutionPrivileges);
         }
     }
 }
